@@ -1,0 +1,13 @@
+namespace My
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+    internal partial class MyComputer : Microsoft.VisualBasic.Devices.Computer
+    {
+        [System.Diagnostics.DebuggerHidden()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public MyComputer()
+        {
+        }
+    }
+}
