@@ -8,6 +8,7 @@ public static partial class Declarer
     public const string R_READY = "Ready to Convert";
     public const string R_NOT_EXIST = "PDF Does Not Exist";
     public const string R_ERROR = "Need Password/Error Occurred";
+    public const string R_CONVERTED = "Converted to Text";
     public const string HOMEPAGE = "http://www.converter-home.example/converter/";
     /// <summary>
     /// Stays empty until the startup handler stores the application's base directory here; read it
