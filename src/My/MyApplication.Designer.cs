@@ -24,6 +24,30 @@ namespace My
             versionCheckThread.Start();
         }
 
+        /// <summary>Offers a visit to the homepage when the version in its version.txt is newer than this build; says nothing otherwise.</summary>
+        private void CheckLatestVerOnStartup()
+        {
+            try
+            {
+                using (System.Net.WebClient client = new System.Net.WebClient())
+                {
+                    string latestVer = client.DownloadString(Declarer.HOMEPAGE + "version.txt").Trim();
+                    if (IsNewerVersion(latestVer) && System.Windows.Forms.MessageBox.Show("PDF to Text " + latestVer + " is out. Visit the homepage now?", "PDF to Text", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Information) == System.Windows.Forms.DialogResult.Yes)
+                    {
+                        System.Diagnostics.Process.Start(Declarer.HOMEPAGE);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        internal static bool IsNewerVersion(string latestVer)
+        {
+            return System.Version.TryParse(latestVer, out System.Version latest) && latest > System.Version.Parse(Declarer.MAIN_VER + "." + Declarer.BUILD_VER);
+        }
+
         [System.Diagnostics.DebuggerStepThrough()]
         public MyApplication() : 
                 base(Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows)
