@@ -20,8 +20,7 @@ namespace My
                 Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp();
             }
             Declarer.startPath = System.AppDomain.CurrentDomain.BaseDirectory;
-            System.Threading.Thread versionCheckThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.CheckLatestVerOnStartup));
-            versionCheckThread.Start();
+            new System.Threading.Thread(this.CheckLatestVerOnStartup).Start();
         }
 
         /// <summary>Offers a visit to the homepage when the version in its version.txt is newer than this build; says nothing otherwise.</summary>
