@@ -50,7 +50,7 @@ public partial class About : System.Windows.Forms.Form
         [DebuggerNonUserCode()]
         set
         {
-            EventHandler eventHandler = Pictures_Click;
+            EventHandler eventHandler = pbProdLogo_Click;
             if (_pbProdLogo is not null)
             {
                 _pbProdLogo.Click -= eventHandler;

@@ -10,7 +10,7 @@ public partial class About
         lCopyright.Text = "Copyright © " + Declarer.COPYRIGHT;
     }
 
-    private void Pictures_Click(object sender, EventArgs e)
+    private void pbProdLogo_Click(object sender, EventArgs e)
     {
         Process.Start(Declarer.HOMEPAGE);
     }
